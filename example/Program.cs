@@ -16,14 +16,14 @@ namespace AxXtremeReportControl.Example
                 (s, e) => Print("report", "first", s == reportControl, e == reportEvent);
             _DReportControlEvents_ItemCheckEventHandler reportSecond =
                 (s, e) => Print("report", "second", s == reportControl, e == reportEvent);
-            _DReportControlEvents_ItemCheckEventHandler itemCheck = null;
-            itemCheck += reportFirst;
-            itemCheck += reportSecond;
+            _DReportControlEvents_ItemCheckEventHandler reportCheck = null;
+            reportCheck += reportFirst;
+            reportCheck += reportSecond;
             Console.WriteLine("raise report ItemCheck");
-            itemCheck(reportControl, reportEvent);
-            itemCheck -= reportFirst;
+            reportCheck(reportControl, reportEvent);
+            reportCheck -= reportFirst;
             Console.WriteLine("raise report ItemCheck after -= first");
-            itemCheck(reportControl, reportEvent);
+            reportCheck(reportControl, reportEvent);
 
             var trackControl = new object();
             var trackEvent = new _DTrackControlEvents_ItemCheckEvent();
